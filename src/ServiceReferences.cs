@@ -6,9 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 
 namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
