@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
@@ -102,7 +103,7 @@ namespace DistrBldrService
             Regex.Matches(wkt ?? "", @"\(([^()]+)\)").Cast<Match>()
                 .Select(ring => ring.Groups[1].Value.Split(',')
                     .Select(point => point.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
-                        .Select(n => double.Parse(n, System.Globalization.CultureInfo.InvariantCulture)).ToArray())
+                        .Select(n => double.Parse(n, CultureInfo.InvariantCulture)).ToArray())
                     .ToList())
                 .ToList();
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
@@ -25,7 +26,7 @@ namespace PelvoZa.ServiceConn.Tests
         }
 
         static string Box(BoundingBoxDTO box) =>
-            string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.00} {1:0.00} {2:0.00} {3:0.00}",
+            string.Format(CultureInfo.InvariantCulture, "{0:0.00} {1:0.00} {2:0.00} {3:0.00}",
                 box.northWest.latitude, box.southEast.longitude, box.southEast.latitude, box.northWest.longitude);
 
         static string Values(Collection<RegionDataDTO> data) =>
@@ -254,7 +255,7 @@ namespace PelvoZa.ServiceConn.Tests
             Assert.Equal(new[] { "Block 1", "Block 2", "Block 5", "Block 6" }, e.Result.regionList.Select(r => r.name));
             var ring = e.Result.regionList[3].mapMultiShapeDTO.shapeList.Single().ExteriorRing;
             Assert.Equal(new[] { "39.90 -104.90", "39.90 -104.80", "39.80 -104.80", "39.80 -104.90", "39.90 -104.90" },
-                ring.Select(p => string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.00} {1:0.00}", p.latitude, p.longitude)));
+                ring.Select(p => string.Format(CultureInfo.InvariantCulture, "{0:0.00} {1:0.00}", p.latitude, p.longitude)));
         }
 
         [Fact]
