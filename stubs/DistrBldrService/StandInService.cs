@@ -252,7 +252,7 @@ namespace DistrBldrService
                 message => new RegionIDsSTO { errorMessage = message });
 
         public RegionsShapesSTO GetRegionListShapes(double zoomLevel, int iTargetLayerID, ObservableCollection<int> iRegionIDList) =>
-            Answer(() => new RegionsShapesSTO { regionList = Collect(iRegionIDList.Select(id => Region(iTargetLayerID, id).ToRegion()).ToList()) },
+            Answer(() => new RegionsShapesSTO { regionList = Collect(iRegionIDList.Select(id => Region(iTargetLayerID, id).ToRegion())) },
                 message => new RegionsShapesSTO { errorMessage = message });
 
         public LayerRegionsDataSTO GetRegionListData(int iTargetLayerID, ObservableCollection<int> iRegionIDList, string iSourceLayerIDList, string iDictionaryIDList) => Answer(() =>
