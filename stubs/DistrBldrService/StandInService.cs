@@ -197,8 +197,9 @@ namespace DistrBldrService
         public DistrictDataSummarySTO GetDistrictDataSummary(int iDistrictID, byte[] compressediRegionIDList, string iSourceLayerIDList, string iDictionaryIDList) => Answer(() =>
         {
             var blocks = ListedBlocks(compressediRegionIDList);
+            var entries = ListedEntries(iDictionaryIDList);
             var data = from layer in SourceLayers(iSourceLayerIDList)
-                       from entry in ListedEntries(iDictionaryIDList)
+                       from entry in entries
                        select Datum(iDistrictID, layer, entry, Sum(blocks, entry));
             return new DistrictDataSummarySTO { districtID = iDistrictID, districtDataSummaryList = Collect(data) };
         }, message => new DistrictDataSummarySTO { errorMessage = message });
@@ -257,9 +258,12 @@ namespace DistrBldrService
 
         public LayerRegionsDataSTO GetRegionListData(int iTargetLayerID, ObservableCollection<int> iRegionIDList, string iSourceLayerIDList, string iDictionaryIDList) => Answer(() =>
         {
-            var data = from region in iRegionIDList.Select(id => Region(iTargetLayerID, id)).ToList()
-                       from layer in SourceLayers(iSourceLayerIDList)
-                       from entry in ListedEntries(iDictionaryIDList)
+            var regions = iRegionIDList.Select(id => Region(iTargetLayerID, id)).ToList();
+            var layers = SourceLayers(iSourceLayerIDList);
+            var entries = ListedEntries(iDictionaryIDList);
+            var data = from region in regions
+                       from layer in layers
+                       from entry in entries
                        select Datum(region.ID, layer, entry, Value(region, entry));
             return new LayerRegionsDataSTO { layerID = iTargetLayerID, regionDataList = Collect(data) };
         }, message => new LayerRegionsDataSTO { errorMessage = message });
