@@ -14,8 +14,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
 
         private PelvoZa.ServiceConn.DistrBldrSvcRef.MapMultiShapeType shapeTypeField;
 
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.ObjectModel.ObservableCollection<PelvoZa.ServiceConn.DistrBldrSvcRef.PointDTO> ExteriorRing {
             get {
@@ -55,41 +53,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Combine current value and the new event handler to create a new delegate object.
-                    System.ComponentModel.PropertyChangedEventHandler combined =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Remove the event handler from the delegate field
-                    System.ComponentModel.PropertyChangedEventHandler removed =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -104,8 +71,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         private double latitudeField;
 
         private double longitudeField;
-
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
 
         [System.Runtime.Serialization.DataMemberAttribute()]
         public double latitude {
@@ -133,41 +98,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Combine current value and the new event handler to create a new delegate object.
-                    System.ComponentModel.PropertyChangedEventHandler combined =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Remove the event handler from the delegate field
-                    System.ComponentModel.PropertyChangedEventHandler removed =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -184,8 +118,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         private byte[] packedDataListField;
         
         private int rowCountField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string errorMessage {
@@ -226,41 +158,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Combine current value and the new event handler to create a new delegate object.
-                    System.ComponentModel.PropertyChangedEventHandler combined =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Remove the event handler from the delegate field
-                    System.ComponentModel.PropertyChangedEventHandler removed =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -277,8 +178,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         private string errorMessageField;
 
         private byte[] packedDataListField;
-
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
 
         [System.Runtime.Serialization.DataMemberAttribute()]
         public PelvoZa.ServiceConn.DistrBldrSvcRef.DistrictPlanTypeListDTO dummyRecord {
@@ -319,41 +218,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Combine current value and the new event handler to create a new delegate object.
-                    System.ComponentModel.PropertyChangedEventHandler combined =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Remove the event handler from the delegate field
-                    System.ComponentModel.PropertyChangedEventHandler removed =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -366,8 +234,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
     public class DistrictPlanTypeListDTO : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Collections.ObjectModel.ObservableCollection<PelvoZa.ServiceConn.DistrBldrSvcRef.DistrictPlanTypeDTO> districtPlanTypeListField;
-
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
 
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.ObjectModel.ObservableCollection<PelvoZa.ServiceConn.DistrBldrSvcRef.DistrictPlanTypeDTO> districtPlanTypeList {
@@ -382,41 +248,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Combine current value and the new event handler to create a new delegate object.
-                    System.ComponentModel.PropertyChangedEventHandler combined =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Remove the event handler from the delegate field
-                    System.ComponentModel.PropertyChangedEventHandler removed =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -437,8 +272,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         private int districtCountField;
 
         private string districtPlanTypeIDField;
-
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
 
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string description {
@@ -505,41 +338,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Combine current value and the new event handler to create a new delegate object.
-                    System.ComponentModel.PropertyChangedEventHandler combined =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Remove the event handler from the delegate field
-                    System.ComponentModel.PropertyChangedEventHandler removed =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -554,8 +356,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         private string errorMessageField;
 
         private System.Collections.ObjectModel.ObservableCollection<PelvoZa.ServiceConn.DistrBldrSvcRef.LayerDTO> layerListField;
-
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
 
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string errorMessage {
@@ -583,41 +383,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Combine current value and the new event handler to create a new delegate object.
-                    System.ComponentModel.PropertyChangedEventHandler combined =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Remove the event handler from the delegate field
-                    System.ComponentModel.PropertyChangedEventHandler removed =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -668,8 +437,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         private int zoommaxField;
 
         private int zoomminField;
-
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
 
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string defaultfillcolor {
@@ -931,41 +698,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Combine current value and the new event handler to create a new delegate object.
-                    System.ComponentModel.PropertyChangedEventHandler combined =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    // Record the current value of the event delegate field
-                    current = handler;
-                    // Remove the event handler from the delegate field
-                    System.ComponentModel.PropertyChangedEventHandler removed =
-                    ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    // Attempt to write the new delegate back to the "memory location"
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                    // If the write attempt failed (current != handler), repeat until success
-                }
-                while ((object.ReferenceEquals(current, handler) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

@@ -21,8 +21,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         
         private PelvoZa.ServiceConn.DistrBldrSvcRef.RegionDTO dummyRegionDTOField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public PelvoZa.ServiceConn.DistrBldrSvcRef.ACSDistrictSummaryReportDefinitionListDTO dummayACSDistrictSummaryReportDefinitionListDTO {
             get {
@@ -75,33 +73,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -116,8 +91,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         
         private System.Collections.ObjectModel.ObservableCollection<PelvoZa.ServiceConn.DistrBldrSvcRef.ACSDistrictSummaryReportDefinitionDTO> ACSDistrictSummaryReportDefinitionListField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.ObjectModel.ObservableCollection<PelvoZa.ServiceConn.DistrBldrSvcRef.ACSDistrictSummaryReportDefinitionDTO> ACSDistrictSummaryReportDefinitionList {
             get {
@@ -131,33 +104,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -179,8 +129,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         private bool isCompressedField;
         
         private string urlField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string directory {
@@ -247,33 +195,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -288,8 +213,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         
         private System.Collections.ObjectModel.ObservableCollection<PelvoZa.ServiceConn.DistrBldrSvcRef.CensusGeometryDTO> censusGeometryListField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.ObjectModel.ObservableCollection<PelvoZa.ServiceConn.DistrBldrSvcRef.CensusGeometryDTO> censusGeometryList {
             get {
@@ -303,33 +226,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -353,8 +253,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         private string nameField;
         
         private int regionIDField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public PelvoZa.ServiceConn.DistrBldrSvcRef.BoundingBoxDTO boundingBox {
@@ -434,33 +332,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -490,8 +365,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         private string subject_areaField;
         
         private string tableIDField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string detailDesc {
@@ -610,33 +483,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -660,8 +510,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         private int uogIDField;
         
         private int uogTypeField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string doj00 {
@@ -741,33 +589,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -783,8 +608,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         private PelvoZa.ServiceConn.DistrBldrSvcRef.PointDTO northWestField;
         
         private PelvoZa.ServiceConn.DistrBldrSvcRef.PointDTO southEastField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public PelvoZa.ServiceConn.DistrBldrSvcRef.PointDTO northWest {
@@ -812,33 +635,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -854,8 +654,6 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
         private System.Collections.ObjectModel.ObservableCollection<PelvoZa.ServiceConn.DistrBldrSvcRef.MapMultiShapeEntryDTO> shapeListField;
         
         private PelvoZa.ServiceConn.DistrBldrSvcRef.MapMultiShapeType shapeTypeField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.ObjectModel.ObservableCollection<PelvoZa.ServiceConn.DistrBldrSvcRef.MapMultiShapeEntryDTO> shapeList {
@@ -883,33 +681,10 @@ namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventLocal;
-                PropertyChangedEventLocal = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEventLocal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent2, value)));
-                    PropertyChangedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent2);
-                }
-                while ((object.ReferenceEquals(PropertyChangedEventLocal, PropertyChangedEvent2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
