@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Windows;
 
 namespace PelvoZa.ServiceConn.DistrBldrSvcRef {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
